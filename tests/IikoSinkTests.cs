@@ -36,8 +36,9 @@ public class IikoSinkTests
             log.Error("e");
             log.Error(error, "x");
             log.Fatal("f");
+            log.Fatal(error, "g");
         });
-        Assert.Equal($"WARN v\nWARN d\nINFO i\nWARN w\nERROR e\nERROR x {error}\nWARN f\n", text);
+        Assert.Equal($"WARN v\nWARN d\nINFO i\nWARN w\nERROR e\nERROR x {error}\nERROR f\nERROR g {error}\n", text);
     }
 
     [Fact]
